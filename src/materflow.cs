@@ -33,6 +33,7 @@ namespace ralvinix
         /// </summary>
         private void indexchange()
         {
+            // when the window is shown the grid clears its selection before it selects the first row again
             if (dataGridView1.CurrentRow == null)
                 return;
             string[] row = elements[dataGridView1.CurrentRow.Index];
