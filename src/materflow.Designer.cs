@@ -712,7 +712,7 @@ namespace ralvinix
 
         private void panelDismantle_Paint(object sender, global::System.Windows.Forms.PaintEventArgs e)
         {
-            global::System.Drawing.Graphics graphics = this.panelDismantle.CreateGraphics();
+            global::System.Drawing.Graphics graphics = e.Graphics;
             this.pgreen.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pblue.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pred.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
@@ -723,7 +723,7 @@ namespace ralvinix
 
         private void panelThermal_Paint(object sender, global::System.Windows.Forms.PaintEventArgs e)
         {
-            global::System.Drawing.Graphics graphics = this.panelThermal.CreateGraphics();
+            global::System.Drawing.Graphics graphics = e.Graphics;
             this.pgreen.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pred.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             graphics.DrawLine(this.pgreen, 0, 115, 124, 115);
@@ -732,7 +732,7 @@ namespace ralvinix
 
         private void panelMechanical_Paint(object sender, global::System.Windows.Forms.PaintEventArgs e)
         {
-            global::System.Drawing.Graphics graphics = this.panelMechanical.CreateGraphics();
+            global::System.Drawing.Graphics graphics = e.Graphics;
             this.pgreen.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pred.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pblue.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
@@ -743,7 +743,7 @@ namespace ralvinix
 
         private void panelPyro_Paint(object sender, global::System.Windows.Forms.PaintEventArgs e)
         {
-            global::System.Drawing.Graphics graphics = this.panelPyro.CreateGraphics();
+            global::System.Drawing.Graphics graphics = e.Graphics;
             this.pgreen.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pred.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             graphics.DrawLine(this.pgreen, 0, 115, 110, 115);
@@ -753,7 +753,7 @@ namespace ralvinix
 
         private void panelnmHydro_Paint(object sender, global::System.Windows.Forms.PaintEventArgs e)
         {
-            global::System.Drawing.Graphics graphics = this.panelnmHydro.CreateGraphics();
+            global::System.Drawing.Graphics graphics = e.Graphics;
             this.pgreen.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pblue.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pred.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
@@ -764,7 +764,7 @@ namespace ralvinix
 
         private void panelmHydro_Paint(object sender, global::System.Windows.Forms.PaintEventArgs e)
         {
-            global::System.Drawing.Graphics graphics = this.panelmHydro.CreateGraphics();
+            global::System.Drawing.Graphics graphics = e.Graphics;
             this.pgreen.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pblue.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pred.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
@@ -781,7 +781,7 @@ namespace ralvinix
 
         private void panel1_Paint(object sender, global::System.Windows.Forms.PaintEventArgs e)
         {
-            global::System.Drawing.Graphics graphics = this.panel1.CreateGraphics();
+            global::System.Drawing.Graphics graphics = e.Graphics;
             this.pgreen.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pblue.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             this.pred.EndCap = global::System.Drawing.Drawing2D.LineCap.ArrowAnchor;
@@ -798,6 +798,9 @@ namespace ralvinix
                 try
                 {
                     this.ee();
+                    this.pgreen.Dispose();
+                    this.pblue.Dispose();
+                    this.pred.Dispose();
                 }
                 finally
                 {

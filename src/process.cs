@@ -178,6 +178,9 @@ namespace ralvinix
             // (mineral).
             g.DrawLine(dgreenpen, 910, 95, 1005, 95);
             g.DrawLine(disablepen, 950, 95, 950, 240);
+            disablepen.Dispose();
+            blackpen.Dispose();
+            dgreenpen.Dispose();
         }
 
         

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -73,6 +74,19 @@ namespace ralvinix.Tests
                 Near(slag * 100, Percent(flow, "labelnmHydrocollected"));
                 Near(slag * Share(0, 12) * 100, Percent(flow, "labelnmHydrorecycled"));
                 Near((pyro * (1 - Share(0, 9)) - slag) * Share(0, 11) * 100, Percent(flow, "labelmHydrorecycled"));
+
+                // Each step's arrows are painted with the panel's own paint, so they also show in a copy of it.
+                foreach (var arrow in new[] { Tuple.Create("panelDismantle", 30, 115), Tuple.Create("panelThermal", 30, 115),
+                    Tuple.Create("panelMechanical", 30, 115), Tuple.Create("panelPyro", 30, 115), Tuple.Create("panelnmHydro", 30, 115),
+                    Tuple.Create("panelmHydro", 69, 30), Tuple.Create("panel1", 25, 390) })
+                {
+                    var panel = Ui.Get<Panel>(flow, arrow.Item1);
+                    using (var copy = new Bitmap(panel.Width, panel.Height))
+                    {
+                        panel.DrawToBitmap(copy, new Rectangle(Point.Empty, panel.Size));
+                        Assert.True(Color.Green.ToArgb() == copy.GetPixel(arrow.Item2, arrow.Item3).ToArgb(), arrow.Item1);
+                    }
+                }
             }
         }
 
