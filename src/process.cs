@@ -220,6 +220,11 @@ namespace ralvinix
             // dismantling is on.
             dismantmodule.Checked = true;
             dismantmodule.Enabled = true;
+            g.Dispose();
+            disablepen.Dispose();
+            activepen.Dispose();
+            activepen1.Dispose();
+            dgreenpen.Dispose();
         }
 
         private void Dno_CheckedChanged(object sender, EventArgs e)
@@ -247,6 +252,11 @@ namespace ralvinix
             
             // Thermal is unlocked on either answer, so the user can go on without dismantling.
             panelThermal.Enabled = true;
+            g.Dispose();
+            disablepen.Dispose();
+            activepen.Dispose();
+            activepen1.Dispose();
+            dgreenpen.Dispose();
         }
 
         private void Tyes_CheckedChanged(object sender, EventArgs e)
@@ -273,6 +283,11 @@ namespace ralvinix
             g.DrawLine(activepen1, 510, 240, 550, 240);
 
             panelMechanical.Enabled = true;
+            g.Dispose();
+            disablepen.Dispose();
+            activepen.Dispose();
+            activepen1.Dispose();
+            dgreenpen.Dispose();
         }
 
         private void Tno_CheckedChanged(object sender, EventArgs e)
@@ -296,6 +311,11 @@ namespace ralvinix
             g.DrawLine(activepen2, 370, 240, 550, 240);
 
             panelMechanical.Enabled = true;
+            g.Dispose();
+            disablepen.Dispose();
+            activepen1.Dispose();
+            activepen2.Dispose();
+            dgreenpen.Dispose();
         }
 
         private void Myes_CheckedChanged(object sender, EventArgs e)
@@ -320,6 +340,11 @@ namespace ralvinix
             g.DrawLine(activepen1, 710, 240, 750, 240);
 
             panelPyro.Enabled = true;
+            g.Dispose();
+            disablepen.Dispose();
+            activepen.Dispose();
+            activepen1.Dispose();
+            dgreenpen.Dispose();
         }
 
         private void Mno_CheckedChanged(object sender, EventArgs e)
@@ -341,6 +366,11 @@ namespace ralvinix
             g.DrawLine(activepen2, 550, 240, 750, 240);
 
             panelPyro.Enabled = true;
+            g.Dispose();
+            disablepen.Dispose();
+            activepen1.Dispose();
+            activepen2.Dispose();
+            dgreenpen.Dispose();
         }
 
         private void Pyes_CheckedChanged(object sender, EventArgs e)
@@ -365,6 +395,11 @@ namespace ralvinix
             // Slag reuse only makes sense after pyro, so the box is unlocked here and locked again
             // by Pno.
             Checkboxslag.Enabled = true;
+            g.Dispose();
+            disablepen.Dispose();
+            activepen.Dispose();
+            activepen1.Dispose();
+            dgreenpen.Dispose();
         }
 
         /// <summary>
@@ -391,6 +426,11 @@ namespace ralvinix
             
             g.DrawLine(dgreenpen, 910, 95, 1005, 95);
             g.DrawLine(activepen2, 750, 240, 1005, 240);
+            g.Dispose();
+            disablepen.Dispose();
+            activepen1.Dispose();
+            activepen2.Dispose();
+            dgreenpen.Dispose();
         }
 
         private void Checkboxslag_CheckedChanged(object sender, EventArgs e)
@@ -414,6 +454,11 @@ namespace ralvinix
                 g.DrawLine(disablepen, 950, 95, 950, 240);
                 g.DrawLine(dgreenpen, 950, 240, 1005, 240);
             }
+            g.Dispose();
+            disablepen.Dispose();
+            activepen.Dispose();
+            activepen1.Dispose();
+            dgreenpen.Dispose();
         }
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
