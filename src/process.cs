@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 
 namespace ralvinix
 {
@@ -35,7 +34,7 @@ namespace ralvinix
                 Module1.cas = 1;
                 // The slag box is cleared and disabled whenever Pno is chosen, so this is only
                 // true when pyro is selected.
-                Module1.hydrononmetal = Checkboxslag.Checked == true ? true : false;
+                Module1.hydrononmetal = Checkboxslag.Checked;
                 MessageBox.Show("Recycling process 3");
             }
             else if (Tyes.Checked == false && Myes.Checked == true && Pyes.Checked == false)
@@ -51,13 +50,13 @@ namespace ralvinix
             else if (Tyes.Checked == false && Myes.Checked == true && Pyes.Checked == true)
             {
                 Module1.cas = 4;
-                Module1.hydrononmetal = Checkboxslag.Checked == true ? true : false;
+                Module1.hydrononmetal = Checkboxslag.Checked;
                 MessageBox.Show("Recycling process 1");
             }
             else if (Tyes.Checked == true && Myes.Checked == false && Pyes.Checked == true)
             {
                 Module1.cas = 5;
-                Module1.hydrononmetal = Checkboxslag.Checked == true ? true : false;
+                Module1.hydrononmetal = Checkboxslag.Checked;
                 MessageBox.Show("Recycling process 2");
             }
             else if (Tyes.Checked == true && Myes.Checked == true && Pyes.Checked == false)
@@ -68,7 +67,7 @@ namespace ralvinix
             else if (Tyes.Checked == true && Myes.Checked == true && Pyes.Checked == true)
             {
                 Module1.cas = 7;
-                Module1.hydrononmetal = Checkboxslag.Checked == true ? true : false;
+                Module1.hydrononmetal = Checkboxslag.Checked;
                 MessageBox.Show("Recycling process 4");
             }
             else
