@@ -81,7 +81,8 @@ namespace ralvinix
 
         /// <summary>
         /// Maps the dismantling radio buttons to Module1.dismant. Dno is tested first, so it takes
-        /// priority over a stale level button.
+        /// priority over a stale level button. When none is checked, for example when the user never
+        /// touched dismantling, the earlier value stays.
         /// </summary>
         private void checkdismantle()
         {
@@ -97,12 +98,6 @@ namespace ralvinix
             else if (dismantcell.Checked == true)
             {
                 Module1.dismant = 2;
-            }
-            else
-            {
-                // Neither Dno nor a level button is checked here, for example when the user never
-                // touched dismantling, so the earlier value stays.
-                Module1.dismant = Module1.dismant;
             }
 
 
