@@ -186,7 +186,6 @@ namespace ralvinix
         private void Dyes_CheckedChanged(object sender, EventArgs e)
         {
             Graphics g = this.CreateGraphics();
-            Pen disablepen = new Pen(Brushes.Gray, 10);
 
             Pen activepen = new Pen(Brushes.Green, 10);
             Pen activepen1 = new Pen(Brushes.Green, 10);
@@ -215,7 +214,6 @@ namespace ralvinix
             dismantmodule.Checked = true;
             dismantmodule.Enabled = true;
             g.Dispose();
-            disablepen.Dispose();
             activepen.Dispose();
             activepen1.Dispose();
             dgreenpen.Dispose();
@@ -225,7 +223,6 @@ namespace ralvinix
         {
             Graphics g = this.CreateGraphics();
             Pen disablepen = new Pen(Brushes.Gray, 10);
-            Pen activepen = new Pen(Brushes.Green, 10);
             Pen activepen1 = new Pen(Brushes.Green, 10);
             activepen1.EndCap = LineCap.ArrowAnchor;
             g.DrawLine(activepen1, 115, 240, 160, 240);
@@ -248,7 +245,6 @@ namespace ralvinix
             panelThermal.Enabled = true;
             g.Dispose();
             disablepen.Dispose();
-            activepen.Dispose();
             activepen1.Dispose();
             dgreenpen.Dispose();
         }
@@ -257,8 +253,6 @@ namespace ralvinix
         {
             Graphics g = this.CreateGraphics();
             
-            Pen disablepen = new Pen(Brushes.Gray, 10);
-           
             Pen activepen = new Pen(Brushes.Green, 10);
             Pen activepen1 = new Pen(Brushes.Green, 10);
             activepen1.EndCap = LineCap.ArrowAnchor;
@@ -278,7 +272,6 @@ namespace ralvinix
 
             panelMechanical.Enabled = true;
             g.Dispose();
-            disablepen.Dispose();
             activepen.Dispose();
             activepen1.Dispose();
             dgreenpen.Dispose();
@@ -290,7 +283,6 @@ namespace ralvinix
             
             Pen disablepen = new Pen(Brushes.Gray, 10);
             
-            Pen activepen1 = new Pen(Brushes.Green, 10);
             Pen activepen2 = new Pen(Brushes.Green, 10);
             activepen2.EndCap = LineCap.ArrowAnchor;
             Pen dgreenpen = new Pen(Brushes.Gray, 10);
@@ -307,7 +299,6 @@ namespace ralvinix
             panelMechanical.Enabled = true;
             g.Dispose();
             disablepen.Dispose();
-            activepen1.Dispose();
             activepen2.Dispose();
             dgreenpen.Dispose();
         }
@@ -315,7 +306,6 @@ namespace ralvinix
         private void Myes_CheckedChanged(object sender, EventArgs e)
         {
             Graphics g = this.CreateGraphics();
-            Pen disablepen = new Pen(Brushes.Gray, 10);
             Pen activepen = new Pen(Brushes.Green, 10);
             Pen activepen1 = new Pen(Brushes.Green, 10);
             activepen1.EndCap = LineCap.ArrowAnchor;
@@ -335,7 +325,6 @@ namespace ralvinix
 
             panelPyro.Enabled = true;
             g.Dispose();
-            disablepen.Dispose();
             activepen.Dispose();
             activepen1.Dispose();
             dgreenpen.Dispose();
@@ -346,7 +335,6 @@ namespace ralvinix
             Graphics g = this.CreateGraphics();
             Pen disablepen = new Pen(Brushes.Gray, 10);
             
-            Pen activepen1 = new Pen(Brushes.Green, 10);
             Pen activepen2 = new Pen(Brushes.Green, 10);
             activepen2.EndCap = LineCap.ArrowAnchor;
             Pen dgreenpen = new Pen(Brushes.Gray, 10);
@@ -362,7 +350,6 @@ namespace ralvinix
             panelPyro.Enabled = true;
             g.Dispose();
             disablepen.Dispose();
-            activepen1.Dispose();
             activepen2.Dispose();
             dgreenpen.Dispose();
         }
@@ -370,7 +357,6 @@ namespace ralvinix
         private void Pyes_CheckedChanged(object sender, EventArgs e)
         {
             Graphics g = this.CreateGraphics();
-            Pen disablepen = new Pen(Brushes.Gray, 10);
             
             Pen activepen = new Pen(Brushes.Green, 10);
             Pen activepen1 = new Pen(Brushes.Green, 10);
@@ -390,7 +376,6 @@ namespace ralvinix
             // by Pno.
             Checkboxslag.Enabled = true;
             g.Dispose();
-            disablepen.Dispose();
             activepen.Dispose();
             activepen1.Dispose();
             dgreenpen.Dispose();
@@ -410,7 +395,6 @@ namespace ralvinix
            
             Pen disablepen = new Pen(Brushes.Gray, 10);
             
-            Pen activepen1 = new Pen(Brushes.Green, 10);
             Pen activepen2 = new Pen(Brushes.Green, 10);
             activepen2.EndCap = LineCap.ArrowAnchor;
             Pen dgreenpen = new Pen(Brushes.Gray, 10);
@@ -422,7 +406,6 @@ namespace ralvinix
             g.DrawLine(activepen2, 750, 240, 1005, 240);
             g.Dispose();
             disablepen.Dispose();
-            activepen1.Dispose();
             activepen2.Dispose();
             dgreenpen.Dispose();
         }
