@@ -22,11 +22,10 @@ namespace ralvinix
             }
         }
 
-        private void ee()
+        private void disposecomponents()
         {
-            global::System.ComponentModel.Container c = this.components;
-            if (c != null)
-                c.Dispose();
+            if (this.components != null)
+                this.components.Dispose();
         }
 
         private void InitializeComponent()
@@ -790,14 +789,13 @@ namespace ralvinix
             graphics.DrawLine(this.pred, 5, 450, 50, 450);
         }
 
-        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool A_0)
+        protected override void Dispose(bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 try
                 {
-                    this.ee();
+                    this.disposecomponents();
                     this.pgreen.Dispose();
                     this.pblue.Dispose();
                     this.pred.Dispose();
@@ -865,7 +863,7 @@ namespace ralvinix
         private global::System.Windows.Forms.Label label5;
         private global::System.Windows.Forms.Label label4;
         private global::System.Windows.Forms.Label label3;
-        private global::System.ComponentModel.Container components = (global::System.ComponentModel.Container)null;
+        private global::System.ComponentModel.Container components = null;
         private global::System.Drawing.Pen pgreen;
         private global::System.Drawing.Pen pblue;
         private global::System.Drawing.Pen pred;
