@@ -527,14 +527,14 @@ namespace ralvinix
 
         private void setprocess()
         {
-            int num1;
+            int offset;
             if (0 == global::ralvinix.Module1.dismant)
             {
-                num1 = 0;
+                offset = 0;
                 this.panelDismantle.Visible = false;
             }
             else
-                num1 = 175;
+                offset = 175;
             switch (global::ralvinix.Module1.cas)
             {
                 case 0:
@@ -542,20 +542,16 @@ namespace ralvinix
                     this.panelMechanical.Visible = false;
                     this.panelPyro.Visible = false;
                     this.panelmHydro.Visible = false;
-                    global::System.Drawing.Point point1 = new global::System.Drawing.Point(num1 + 123, 1);
-                    this.panelnmHydro.Location = point1;
+                    this.panelnmHydro.Location = new global::System.Drawing.Point(offset + 123, 1);
                     break;
                 case 1:
                     this.panelThermal.Visible = false;
                     this.panelMechanical.Visible = false;
-                    global::System.Drawing.Point point2 = new global::System.Drawing.Point(num1 + 123, 1);
-                    this.panelPyro.Location = point2;
-                    global::System.Drawing.Point point3 = new global::System.Drawing.Point(num1 + 230, 229);
-                    this.panelmHydro.Location = point3;
+                    this.panelPyro.Location = new global::System.Drawing.Point(offset + 123, 1);
+                    this.panelmHydro.Location = new global::System.Drawing.Point(offset + 230, 229);
                     if (global::ralvinix.Module1.hydrononmetal)
                     {
-                        global::System.Drawing.Point point4 = new global::System.Drawing.Point(num1 + 370, 1);
-                        this.panelnmHydro.Location = point4;
+                        this.panelnmHydro.Location = new global::System.Drawing.Point(offset + 370, 1);
                         break;
                     }
                     else
@@ -567,32 +563,24 @@ namespace ralvinix
                     this.panelThermal.Visible = false;
                     this.panelPyro.Visible = false;
                     this.panelmHydro.Visible = false;
-                    global::System.Drawing.Point point5 = new global::System.Drawing.Point(num1 + 123, 1);
-                    this.panelMechanical.Location = point5;
-                    global::System.Drawing.Point point6 = new global::System.Drawing.Point(num1 + 334, 1);
-                    this.panelnmHydro.Location = point6;
+                    this.panelMechanical.Location = new global::System.Drawing.Point(offset + 123, 1);
+                    this.panelnmHydro.Location = new global::System.Drawing.Point(offset + 334, 1);
                     break;
                 case 3:
                     this.panelMechanical.Visible = false;
                     this.panelPyro.Visible = false;
                     this.panelmHydro.Visible = false;
-                    global::System.Drawing.Point point7 = new global::System.Drawing.Point(num1 + 123, 1);
-                    this.panelThermal.Location = point7;
-                    global::System.Drawing.Point point8 = new global::System.Drawing.Point(num1 + 334, 1);
-                    this.panelnmHydro.Location = point8;
+                    this.panelThermal.Location = new global::System.Drawing.Point(offset + 123, 1);
+                    this.panelnmHydro.Location = new global::System.Drawing.Point(offset + 334, 1);
                     break;
                 case 4:
                     this.panelThermal.Visible = false;
-                    global::System.Drawing.Point point9 = new global::System.Drawing.Point(num1 + 123, 1);
-                    this.panelMechanical.Location = point9;
-                    global::System.Drawing.Point point10 = new global::System.Drawing.Point(num1 + 334, 1);
-                    this.panelPyro.Location = point10;
-                    global::System.Drawing.Point point11 = new global::System.Drawing.Point(num1 + 441, 229);
-                    this.panelmHydro.Location = point11;
+                    this.panelMechanical.Location = new global::System.Drawing.Point(offset + 123, 1);
+                    this.panelPyro.Location = new global::System.Drawing.Point(offset + 334, 1);
+                    this.panelmHydro.Location = new global::System.Drawing.Point(offset + 441, 229);
                     if (global::ralvinix.Module1.hydrononmetal)
                     {
-                        global::System.Drawing.Point point4 = new global::System.Drawing.Point(num1 + 581, 1);
-                        this.panelnmHydro.Location = point4;
+                        this.panelnmHydro.Location = new global::System.Drawing.Point(offset + 581, 1);
                         break;
                     }
                     else
@@ -602,16 +590,12 @@ namespace ralvinix
                     }
                 case 5:
                     this.panelMechanical.Visible = false;
-                    global::System.Drawing.Point point12 = new global::System.Drawing.Point(num1 + 123, 1);
-                    this.panelThermal.Location = point12;
-                    global::System.Drawing.Point point13 = new global::System.Drawing.Point(num1 + 334, 1);
-                    this.panelPyro.Location = point13;
-                    global::System.Drawing.Point point14 = new global::System.Drawing.Point(num1 + 441, 229);
-                    this.panelmHydro.Location = point14;
+                    this.panelThermal.Location = new global::System.Drawing.Point(offset + 123, 1);
+                    this.panelPyro.Location = new global::System.Drawing.Point(offset + 334, 1);
+                    this.panelmHydro.Location = new global::System.Drawing.Point(offset + 441, 229);
                     if (global::ralvinix.Module1.hydrononmetal)
                     {
-                        global::System.Drawing.Point point4 = new global::System.Drawing.Point(num1 + 581, 1);
-                        this.panelnmHydro.Location = point4;
+                        this.panelnmHydro.Location = new global::System.Drawing.Point(offset + 581, 1);
                         break;
                     }
                     else
@@ -622,26 +606,18 @@ namespace ralvinix
                 case 6:
                     this.panelPyro.Visible = false;
                     this.panelmHydro.Visible = false;
-                    global::System.Drawing.Point point15 = new global::System.Drawing.Point(num1 + 123, 1);
-                    this.panelThermal.Location = point15;
-                    global::System.Drawing.Point point16 = new global::System.Drawing.Point(num1 + 334, 1);
-                    this.panelMechanical.Location = point16;
-                    global::System.Drawing.Point point21 = new global::System.Drawing.Point(num1 + 545, 1);
-                    this.panelnmHydro.Location = point21;
+                    this.panelThermal.Location = new global::System.Drawing.Point(offset + 123, 1);
+                    this.panelMechanical.Location = new global::System.Drawing.Point(offset + 334, 1);
+                    this.panelnmHydro.Location = new global::System.Drawing.Point(offset + 545, 1);
                     break;
                 case 7:
-                    global::System.Drawing.Point point17 = new global::System.Drawing.Point(num1 + 123, 1);
-                    this.panelThermal.Location = point17;
-                    global::System.Drawing.Point point18 = new global::System.Drawing.Point(num1 + 334, 1);
-                    this.panelMechanical.Location = point18;
-                    global::System.Drawing.Point point19 = new global::System.Drawing.Point(num1 + 545, 1);
-                    this.panelPyro.Location = point19;
-                    global::System.Drawing.Point point20 = new global::System.Drawing.Point(num1 + 652, 229);
-                    this.panelmHydro.Location = point20;
+                    this.panelThermal.Location = new global::System.Drawing.Point(offset + 123, 1);
+                    this.panelMechanical.Location = new global::System.Drawing.Point(offset + 334, 1);
+                    this.panelPyro.Location = new global::System.Drawing.Point(offset + 545, 1);
+                    this.panelmHydro.Location = new global::System.Drawing.Point(offset + 652, 229);
                     if (global::ralvinix.Module1.hydrononmetal)
                     {
-                        global::System.Drawing.Point point4 = new global::System.Drawing.Point(num1 + 792, 1);
-                        this.panelnmHydro.Location = point4;
+                        this.panelnmHydro.Location = new global::System.Drawing.Point(offset + 792, 1);
                         break;
                     }
                     else
