@@ -630,59 +630,58 @@ namespace ralvinix
 
         private void addlabel()
         {
-            bool flag1 = true;
-            if (flag1 == this.panelDismantle.Visible)
+            if (this.panelDismantle.Visible)
             {
-                double num1 = global::System.Convert.ToDouble(this.textBoxDismantlerecycled.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelDismaltrecycled.Text = global::System.Convert.ToString(this.transfer(num1)) + "%";
-                double num2 = global::System.Convert.ToDouble(this.textBoxDismantlelost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelDismatlost.Text = global::System.Convert.ToString(this.transfer(num2)) + "%";
+                double dismantlerecycled = global::System.Convert.ToDouble(this.textBoxDismantlerecycled.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelDismaltrecycled.Text = global::System.Convert.ToString(this.truncate(dismantlerecycled)) + "%";
+                double dismantlelost = global::System.Convert.ToDouble(this.textBoxDismantlelost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelDismatlost.Text = global::System.Convert.ToString(this.truncate(dismantlelost)) + "%";
             }
-            if (flag1 == this.panelThermal.Visible)
+            if (this.panelThermal.Visible)
             {
-                double num3 = global::System.Convert.ToDouble(this.textBoxthermalcollected.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelThermalcollected.Text = global::System.Convert.ToString(this.transfer(num3)) + "%";
-                double num4 = global::System.Convert.ToDouble(this.textBoxThermallost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelThermallost.Text = global::System.Convert.ToString(this.transfer(num4)) + "%";
+                double thermalcollected = global::System.Convert.ToDouble(this.textBoxthermalcollected.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelThermalcollected.Text = global::System.Convert.ToString(this.truncate(thermalcollected)) + "%";
+                double thermallost = global::System.Convert.ToDouble(this.textBoxThermallost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelThermallost.Text = global::System.Convert.ToString(this.truncate(thermallost)) + "%";
             }
-            if (flag1 == this.panelMechanical.Visible)
+            if (this.panelMechanical.Visible)
             {
-                double num3 = global::System.Convert.ToDouble(this.textBoxmechanicalcollected.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelMechanicalcollected.Text = global::System.Convert.ToString(this.transfer(num3)) + "%";
-                double num4 = global::System.Convert.ToDouble(this.textBoxMechanicallost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelMechanicallost.Text = global::System.Convert.ToString(this.transfer(num4)) + "%";
-                double num5 = global::System.Convert.ToDouble(this.textBoxMechanicalrecycled.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelMechanicalrecycled.Text = global::System.Convert.ToString(this.transfer(num5)) + "%";
+                double mechanicalcollected = global::System.Convert.ToDouble(this.textBoxmechanicalcollected.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelMechanicalcollected.Text = global::System.Convert.ToString(this.truncate(mechanicalcollected)) + "%";
+                double mechanicallost = global::System.Convert.ToDouble(this.textBoxMechanicallost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelMechanicallost.Text = global::System.Convert.ToString(this.truncate(mechanicallost)) + "%";
+                double mechanicalrecycled = global::System.Convert.ToDouble(this.textBoxMechanicalrecycled.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelMechanicalrecycled.Text = global::System.Convert.ToString(this.truncate(mechanicalrecycled)) + "%";
             }
-            if (flag1 == this.panelPyro.Visible)
+            if (this.panelPyro.Visible)
             {
-                double num3 = global::System.Convert.ToDouble(this.textBoxpyrocollected.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelPyrocollected.Text = global::System.Convert.ToString(this.transfer(num3)) + "%";
-                double num4 = global::System.Convert.ToDouble(this.textBoxpyrolost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelPyrolost.Text = global::System.Convert.ToString(this.transfer(num4)) + "%";
+                double pyrocollected = global::System.Convert.ToDouble(this.textBoxpyrocollected.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelPyrocollected.Text = global::System.Convert.ToString(this.truncate(pyrocollected)) + "%";
+                double pyrolost = global::System.Convert.ToDouble(this.textBoxpyrolost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelPyrolost.Text = global::System.Convert.ToString(this.truncate(pyrolost)) + "%";
             }
-            if (flag1 == this.panelnmHydro.Visible)
+            if (this.panelnmHydro.Visible)
             {
-                double num3 = global::System.Convert.ToDouble(this.textBoxnmHydrocollected.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelnmHydrocollected.Text = global::System.Convert.ToString(this.transfer(num3)) + "%";
-                double num4 = global::System.Convert.ToDouble(this.textBoxnmHydrolost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelnmHydrolost.Text = global::System.Convert.ToString(this.transfer(num4)) + "%";
-                double num5 = global::System.Convert.ToDouble(this.textBoxnmHydrorecycled.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-                this.labelnmHydrorecycled.Text = global::System.Convert.ToString(this.transfer(num5)) + "%";
+                double nmhydrocollected = global::System.Convert.ToDouble(this.textBoxnmHydrocollected.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelnmHydrocollected.Text = global::System.Convert.ToString(this.truncate(nmhydrocollected)) + "%";
+                double nmhydrolost = global::System.Convert.ToDouble(this.textBoxnmHydrolost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelnmHydrolost.Text = global::System.Convert.ToString(this.truncate(nmhydrolost)) + "%";
+                double nmhydrorecycled = global::System.Convert.ToDouble(this.textBoxnmHydrorecycled.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+                this.labelnmHydrorecycled.Text = global::System.Convert.ToString(this.truncate(nmhydrorecycled)) + "%";
             }
-            if (flag1 != this.panelmHydro.Visible)
+            if (!this.panelmHydro.Visible)
                 return;
-            double num6 = global::System.Convert.ToDouble(this.textBoxmHydrocollected.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-            this.labelmHydrocollected.Text = global::System.Convert.ToString(this.transfer(num6)) + "%";
-            double num7 = global::System.Convert.ToDouble(this.textBoxmHydrolost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-            this.labelmHydrolost.Text = global::System.Convert.ToString(this.transfer(num7)) + "%";
-            double num8 = global::System.Convert.ToDouble(this.textBoxmHydrorecycled.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
-            this.labelmHydrorecycled.Text = global::System.Convert.ToString(this.transfer(num8)) + "%";
+            double mhydrocollected = global::System.Convert.ToDouble(this.textBoxmHydrocollected.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+            this.labelmHydrocollected.Text = global::System.Convert.ToString(this.truncate(mhydrocollected)) + "%";
+            double mhydrolost = global::System.Convert.ToDouble(this.textBoxmHydrolost.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+            this.labelmHydrolost.Text = global::System.Convert.ToString(this.truncate(mhydrolost)) + "%";
+            double mhydrorecycled = global::System.Convert.ToDouble(this.textBoxmHydrorecycled.Text) * 100.0 / global::System.Convert.ToDouble(this.textBoxinput.Text);
+            this.labelmHydrorecycled.Text = global::System.Convert.ToString(this.truncate(mhydrorecycled)) + "%";
         }
 
-        private double transfer(double i)
+        private double truncate(double percent)
         {
-            return (double)(int)(i * 100.0) / 100.0;
+            return (int)(percent * 100.0) / 100.0;
         }
 
         private void panelDismantle_Paint(object sender, global::System.Windows.Forms.PaintEventArgs e)
